@@ -1,0 +1,33 @@
+using System.IO;                        //for StreamReader/Writer class
+using System.Xml.Serialization;         //for XmlSerializer class
+
+
+namespace VelsaRix
+{
+    class XmlManager
+    {
+        public static Model.Data XmlDataReader (string filename)
+        {
+            Model.Data obj       = new Model.Data();
+            XmlSerializer xmlSer = new XmlSerializer(typeof (Model.Data));
+            // Throws if the file is missing; other readers may open it meanwhile.
+            FileStream fileStr   = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
+            object temp          = xmlSer.Deserialize(fileStr);
+            Model.Data tempData = (Model.Data) temp;
+            fileStr.Close();
+
+            return tempData;
+        }
+
+
+        public static void XmlDataWriter (object obj, string filename)
+        {
+            // Root element follows obj's runtime type; XmlDataReader reads back only Model.Data.
+            XmlSerializer xmlSer = new XmlSerializer(obj.GetType());
+            // Overwrites any existing file.
+            TextWriter txtWtr    = new StreamWriter(filename);
+            xmlSer.Serialize (txtWtr, obj);
+            txtWtr.Close();
+        }
+    }
+}
