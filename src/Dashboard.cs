@@ -33,12 +33,12 @@ namespace VelsaRix {
         /// Sets the Dashboard GUI colors to what is stored in the Settings file
         /// </summary>
         public void SetDashboardColors() {
-            BackColor = Settings.Default.Color_AppBackground;
-            tblRecentPublications.BackColor = Settings.Default.Color_SectionBackground;
-            toolStripRecentPublications.BackColor = Settings.Default.Color_TitlebarBackground;
-            dgvRecentPublications.BackgroundColor = Settings.Default.Color_AppBackground;
-            dgvRecentPublications.DefaultCellStyle.BackColor = Settings.Default.Color_AppBackground;
-            dgvRecentPublications.ColumnHeadersDefaultCellStyle.BackColor = Settings.Default.Color_SectionBackground;
+            BackColor = Properties.Settings.Default.Color_AppBackground;
+            tblRecentPublications.BackColor = Properties.Settings.Default.Color_SectionBackground;
+            toolStripRecentPublications.BackColor = Properties.Settings.Default.Color_TitlebarBackground;
+            dgvRecentPublications.BackgroundColor = Properties.Settings.Default.Color_AppBackground;
+            dgvRecentPublications.DefaultCellStyle.BackColor = Properties.Settings.Default.Color_AppBackground;
+            dgvRecentPublications.ColumnHeadersDefaultCellStyle.BackColor = Properties.Settings.Default.Color_SectionBackground;
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace VelsaRix {
 
             // Both branches set the same fonts; only the 125% branch also raises the panel
             // heights.
-            if (Settings.Default.MyDisplayIs125) {
+            if (Properties.Settings.Default.MyDisplayIs125) {
                 lblTotNumRecordsTitle.Font = Size11Bold;
                 lblPubsMonthTitle.Font = Size11Bold;
                 lblPubsYearTitle.Font = Size11Bold;
@@ -301,13 +301,5 @@ namespace VelsaRix {
             range.AddRange(t.Rows.Cast<DataRow>().Select(row => dgvRecentPublications.Rows[0].Cells[0].Value.ToString()));
         }
         #endregion
-    }
-
-    /// <summary>
-    /// Tool strip renderer whose border-drawing override does nothing, so no border is painted.
-    /// </summary>
-    public class MySR : ToolStripSystemRenderer {
-        protected override void OnRenderToolStripBorder(ToolStripRenderEventArgs e) {
-        }
     }
 }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Drawing.Drawing2D;
-using System.Reflection.Metadata;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
@@ -25,7 +24,7 @@ namespace VelsaRix
         private void BtnNavDashboard_Click(object sender, EventArgs e)
         {
             this.ResumeLayout(false);
-            Settings.Default.NavButtonSelected = "db";
+            Properties.Settings.Default.NavButtonSelected = "db";
             SetNavButtonSelected();
             HideAllUserControls();
             pnlDashboard.Visible = true;
@@ -36,7 +35,7 @@ namespace VelsaRix
         private void BtnNavPubAssist_Click(object sender, EventArgs e)
         {
             this.ResumeLayout(false);
-            Settings.Default.NavButtonSelected = "pa";
+            Properties.Settings.Default.NavButtonSelected = "pa";
             SetNavButtonSelected();
             HideAllUserControls();
             pnlPubAssist.Visible = true;
@@ -47,7 +46,7 @@ namespace VelsaRix
         private void BtnNavSettings_Click(object sender, EventArgs e)
         {
             this.ResumeLayout(false);
-            Settings.Default.NavButtonSelected = "set";
+            Properties.Settings.Default.NavButtonSelected = "set";
             SetNavButtonSelected();
             HideAllUserControls();
             pnlSettings.Visible = true;
@@ -532,7 +531,7 @@ namespace VelsaRix
                         System.IO.File.Copy(sourceZipFile, targetZipFile, true);
                             // Extraction overwrites files of the same name; without the clear
                             // step, files removed from the server archive stay behind in C:\DITA.
-                            ZipFile.ExtractToDirectory(targetZipFile, targetExtractToFolder, true);
+                            using (var zip = Ionic.Zip.ZipFile.Read(targetZipFile)) zip.ExtractAll(targetExtractToFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                             message = "DITA files have been successfully updated/installed.";
                             title = "Update DITA files";
                             MessageBox.Show(message, title, MessageBoxButtons.OK);
@@ -578,7 +577,7 @@ namespace VelsaRix
                 System.IO.File.Copy(sourceFolder + "\\version.txt", targetFolder + "\\version.txt", true);
                 // Extraction runs into the folder that also holds resources.zip, so the zip is
                 // removed afterwards to leave only the extracted files and version.txt.
-                ZipFile.ExtractToDirectory(targetFolder + "\\resources.zip", targetFolder, true);
+                using (var zip = Ionic.Zip.ZipFile.Read(targetFolder + "\\resources.zip")) zip.ExtractAll(targetFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                 File.Delete(targetFolder + "\\resources.zip");
                 CursorDefault();
                 message = "The latest Resource files have been successfully downloaded to:" + Environment.NewLine + targetFolder;
@@ -600,7 +599,7 @@ namespace VelsaRix
         private void cmtOxygenSettingsBackupAndRestore_Click(object sender, EventArgs e)
         {
             this.ResumeLayout(false);
-            Settings.Default.NavButtonSelected = "tools";
+            Properties.Settings.Default.NavButtonSelected = "tools";
             SetNavButtonSelected();
             HideAllUserControls();
             pnlOxygenBackup.Visible = true;

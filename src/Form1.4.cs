@@ -128,7 +128,7 @@ namespace VelsaRix
         private void ReselectPanel()
         {
             // A value with no matching case leaves the current panel unchanged.
-            var sNavButton = Settings.Default.NavButtonSelected;
+            var sNavButton = Properties.Settings.Default.NavButtonSelected;
             switch (sNavButton)
             {
                 case "db":
@@ -181,7 +181,7 @@ namespace VelsaRix
             BtnNavSingleFile.BackColor = TitlebarBackground;
             BtnNavSettings.BackColor = TitlebarBackground;
             BtnNavTools.BackColor = TitlebarBackground;            
-            string button = Settings.Default.NavButtonSelected;
+            string button = Properties.Settings.Default.NavButtonSelected;
             switch (button)
             {
                 case "db":

@@ -1,5 +1,3 @@
-using IDTHelperFunctions;
-using IDTHelperObjects;
 using Ionic.Zip;
 using System.Diagnostics;
 using System.Net.NetworkInformation;
@@ -506,7 +504,7 @@ namespace VelsaRix
         /// Records the current publication in the recent-publications XML file. The first call
         /// creates the file with a "Pubs" root, and later calls append a "Pub" entry.
         /// </summary>
-        private void AddRecPubVariablesToRecPubXML()
+        public static void AddRecPubVariablesToRecPubXML()
         {
             // Check if XML file exists or needs a root element created (none currently)
             if (!File.Exists(Globals.RecPub_XMLFile))
@@ -521,9 +519,9 @@ namespace VelsaRix
                     writer.WriteAttributeString("profile", Globals.RecPub_ProfileName);
                     writer.WriteAttributeString("date", Globals.RecPub_Date);
                     writer.WriteAttributeString("server", Globals.ServerSelected);
-                    writer.WriteElementString("start", Globals.RecPub_PublishStartTime);
-                    writer.WriteElementString("end", Globals.RecPub_PublishEndTime);
-                    writer.WriteElementString("total", Globals.RecPub_PublishTotalTime);                  
+                    writer.WriteAttributeString("start", Globals.RecPub_PublishStartTime);
+                    writer.WriteAttributeString("end", Globals.RecPub_PublishEndTime);
+                    writer.WriteAttributeString("total", Globals.RecPub_PublishTotalTime);                  
                     writer.WriteEndElement();
                     writer.WriteEndElement();
 

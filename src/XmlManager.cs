@@ -6,14 +6,14 @@ namespace VelsaRix
 {
     class XmlManager
     {
-        public static Model.Data XmlDataReader (string filename)
+        public static Data XmlDataReader (string filename)
         {
-            Model.Data obj       = new Model.Data();
-            XmlSerializer xmlSer = new XmlSerializer(typeof (Model.Data));
+            Data obj       = new Data();
+            XmlSerializer xmlSer = new XmlSerializer(typeof (Data));
             // Throws if the file is missing; other readers may open it meanwhile.
             FileStream fileStr   = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
             object temp          = xmlSer.Deserialize(fileStr);
-            Model.Data tempData = (Model.Data) temp;
+            Data tempData = (Data) temp;
             fileStr.Close();
 
             return tempData;
@@ -22,7 +22,7 @@ namespace VelsaRix
 
         public static void XmlDataWriter (object obj, string filename)
         {
-            // Root element follows obj's runtime type; XmlDataReader reads back only Model.Data.
+            // Root element follows obj's runtime type; XmlDataReader reads back only Data.
             XmlSerializer xmlSer = new XmlSerializer(obj.GetType());
             // Overwrites any existing file.
             TextWriter txtWtr    = new StreamWriter(filename);
