@@ -280,6 +280,7 @@ namespace VelsaRix {
                         if (dgvRecentPublications.Columns.Count > 6) {
                             dgvRecentPublications.Columns[6].Visible = false;
                         }
+                        LoadRecPubFilterCombo();
                     } else {
                         MessageBox.Show("The XML file does not contain any data.");
                     }
@@ -288,7 +289,6 @@ namespace VelsaRix {
                 } else { // If the XML file does not exist, display a message box indicating that
                     MessageBox.Show("The XML file does not exist.");
                 }
-                LoadRecPubFilterCombo();
             } catch (Exception exception) {
                 MessageBox.Show(exception.Message);
             }

@@ -116,22 +116,21 @@ namespace VelsaRix
                 string archiveFile = "IDT_Code_" + Application.ProductVersion.ToString() + ".zip";
                 string targetArchiveFile = @"C:\Users\dev.user\Example Corp\Technical Writing Team Site - IDT2022\Code Archives\" + archiveFile;
                 CursorWait();
-                // When the source folder is missing, the error box is shown and then the success
-                // message below still follows, because that message is outside the if.
                 if (Directory.Exists(sourceDirectory))
                 {
                     // CreateFromDirectory throws if the target zip already exists, so archiving
                     // the same ProductVersion a second time fails.
                     ZipFile.CreateFromDirectory(sourceDirectory, targetArchiveFile);
+                    CursorDefault();
+                    message = "IDT code version " + Application.ProductVersion + " successfully archived to:" + Environment.NewLine + targetArchiveFile;
+                    title = "Code Archiving complete!";
+                    MessageBox.Show(message, title);
                 }
                 else
                 {
+                    CursorDefault();
                     MessageBox.Show("Source directory (" + sourceDirectory + ") does not exist.", "Error creating Code Archive");
                 }
-                CursorDefault();
-                message = "IDT code version " + Application.ProductVersion + " successfully archived to:" + Environment.NewLine + targetArchiveFile;
-                title = "Code Archiving complete!";
-                MessageBox.Show(message, title);
             }
         }
 
@@ -350,13 +349,14 @@ namespace VelsaRix
 
         private void cmlSelectAServer_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Indexes 0 and 1 keep whatever server prefix was set before. Index 6 sets an empty
-            // prefix, and every other case sets a prefix that ends in "-".
+            // Index 0 keeps whatever server prefix was set before. Local (1) and Production (6)
+            // set an empty prefix, and every other case sets a prefix that ends in "-".
             switch (cmlSelectAServer.SelectedIndex)
             {
                 case 0:
                     break;
                 case 1:
+                    Globals.LandingPage_SelectedServer = "";
                     break;
                 case 2:
                     Globals.LandingPage_SelectedServer = "dev-";

@@ -219,12 +219,14 @@ namespace VelsaRix
             this.miVersion.Name = "miVersion";
             this.miVersion.Size = new System.Drawing.Size(198, 24);
             this.miVersion.Text = "Version: ";
+            this.miVersion.MouseHover += new System.EventHandler(this.miVersion_MouseHover);
             // 
             // miBuildDate
             // 
             this.miBuildDate.Name = "miBuildDate";
             this.miBuildDate.Size = new System.Drawing.Size(198, 24);
             this.miBuildDate.Text = "Build Date: ";
+            this.miBuildDate.MouseHover += new System.EventHandler(this.miBuildDate_MouseHover);
             // 
             // lblTitleBarAppName
             // 
