@@ -175,7 +175,9 @@ namespace VelsaRix
                     BtnCollapse.Image = Properties.Resources.icons8_chevron_left_24;
                 }
 
-                // Set Form Size
+                // Set Form Size. The restored place is kept: Windows centres a CenterScreen form
+                // before Load, Mono after it unless the position is manual by then.
+                StartPosition = FormStartPosition.Manual;
                 if (Properties.Settings.Default.Maximized)
                 {
                     Location = Properties.Settings.Default.Location;

@@ -1,0 +1,138 @@
+using System.Reflection;
+using System.Xml.Linq;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace VelsaRix.Tests
+{
+    /// <summary>
+    /// The program's main window, created and shown as Program.Main does, for one test. Message
+    /// boxes are answered as they appear (accept, or cancel when Accept is false) and recorded as
+    /// "caption|text".
+    /// </summary>
+    internal sealed class App : IDisposable
+    {
+        public static readonly string Repo = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(App).Assembly.Location), "../../../../.."));
+        public static readonly string Storage = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "SelvoTix Tools");
+
+        public readonly Form1 Form;
+        public readonly List<string> Messages = new();
+        public readonly List<Exception> Errors = new();
+        public bool Accept = true;
+        private readonly System.Windows.Forms.Timer timer = new() { Interval = 50 };
+
+        /// <summary>
+        /// Starts the window. A fresh start has no settings folder and default app settings;
+        /// settings passed in are written to idt_Settings.xml first.
+        /// </summary>
+        public App(bool fresh = true, Action<Data> settings = null)
+        {
+            if (fresh)
+            {
+                if (Directory.Exists(Storage)) Directory.Delete(Storage, true);
+                Properties.Settings.Default.Reset();
+                Globals.LandingPage_SelectedServer = "";
+                Vpn(false);
+            }
+            if (settings != null)
+            {
+                Directory.CreateDirectory(Storage);
+                Data data = File.Exists(Globals.XmlSettingsFile) ? XmlManager.XmlDataReader(Globals.XmlSettingsFile) : new Data();
+                settings(data);
+                XmlManager.XmlDataWriter(data, Globals.XmlSettingsFile);
+            }
+            Application.ThreadException += OnThreadException;
+            timer.Tick += AnswerMessageBoxes;
+            timer.Start();
+            Form = new Form1();
+            Form.Show();
+            Pump();
+        }
+
+        public Data Settings => XmlManager.XmlDataReader(Globals.XmlSettingsFile);
+
+        public T Get<T>(string field) => Field<T>(Form, field);
+
+        public static T Field<T>(object owner, string field) =>
+            (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        /// <summary>
+        /// The user control that LoadUserControls put into the given panel.
+        /// </summary>
+        public T Panel<T>(string panel) where T : Control => Get<Panel>(panel).Controls.OfType<T>().Single();
+
+        /// <summary>
+        /// Raises a control's event as the user would, through its protected On... method.
+        /// </summary>
+        public static void Raise(object control, string onMethod, EventArgs e)
+        {
+            try
+            {
+                control.GetType().GetMethod(onMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        public void Pump(int milliseconds = 200)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Waits for a condition that another thread or process makes true.
+        /// </summary>
+        public bool WaitFor(Func<bool> condition, int seconds = 10)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!condition() && DateTime.Now < end) Pump(50);
+            return condition();
+        }
+
+        public bool Said(string text) => Messages.Any(m => m.Contains(text));
+
+        /// <summary>
+        /// Brings the VPN adapter stand-in up or down.
+        /// </summary>
+        public static void Vpn(bool up)
+        {
+            using var p = System.Diagnostics.Process.Start("sh", $"\"{Repo}/stubs/anyconnect\" {(up ? "up" : "down")}");
+            p.WaitForExit();
+        }
+
+        public static void WriteFile(string path, string text)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, text);
+        }
+
+        private void AnswerMessageBoxes(object sender, EventArgs e)
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            {
+                object text = box.GetType().GetProperty("UIAMessage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                Messages.Add(box.Text + "|" + text);
+                IButtonControl button = Accept || box.CancelButton == null ? box.AcceptButton : box.CancelButton;
+                button.PerformClick();
+            }
+        }
+
+        private void OnThreadException(object sender, ThreadExceptionEventArgs e) => Errors.Add(e.Exception);
+
+        public void Dispose()
+        {
+            timer.Stop();
+            Form.Dispose();
+            Pump(50);
+            Application.ThreadException -= OnThreadException;
+            Assert.Empty(Errors);
+        }
+    }
+}
