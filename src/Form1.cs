@@ -214,12 +214,14 @@ namespace VelsaRix
                     int WebVersion = int.Parse(System.IO.File.ReadAllText(@"\\docs-share.example\webhelp\dev\SelvoTix\IDT2022\version.txt").Replace(".", String.Empty));
                     int MyVersion = int.Parse(System.Windows.Forms.Application.ProductVersion.Replace(".", String.Empty));
 
+                    // The form marshals the change, not the button: a hidden button has no window
+                    // yet, and Mono would then run the delegate on this worker thread.
                     if (WebVersion > MyVersion)
                     {
                         //update is available
 
 
-                        BtnNavDownloadUpdate.Invoke(new MethodInvoker(delegate {
+                        Invoke(new MethodInvoker(delegate {
                             BtnNavDownloadUpdate.Visible = true;
                         }));
                     }
@@ -227,7 +229,7 @@ namespace VelsaRix
                     {
                         //no update available
 
-                        BtnNavDownloadUpdate.Invoke(new MethodInvoker(delegate {
+                        Invoke(new MethodInvoker(delegate {
                             BtnNavDownloadUpdate.Visible = false;
                         }));
 

@@ -23,16 +23,17 @@ namespace VelsaRix.Tests
 
         /// <summary>
         /// Starts the window. A fresh start has no settings folder and default app settings;
-        /// settings passed in are written to idt_Settings.xml first.
+        /// settings passed in are written to idt_Settings.xml first. The VPN adapter stand-in is
+        /// up for the start when vpn is true, and is taken down when the test ends.
         /// </summary>
-        public App(bool fresh = true, Action<Data> settings = null)
+        public App(bool fresh = true, Action<Data> settings = null, bool vpn = false)
         {
+            Vpn(vpn);
             if (fresh)
             {
                 if (Directory.Exists(Storage)) Directory.Delete(Storage, true);
                 Properties.Settings.Default.Reset();
                 Globals.LandingPage_SelectedServer = "";
-                Vpn(false);
             }
             if (settings != null)
             {
@@ -130,6 +131,7 @@ namespace VelsaRix.Tests
         {
             timer.Stop();
             Form.Dispose();
+            Vpn(false);
             Pump(50);
             Application.ThreadException -= OnThreadException;
             Assert.Empty(Errors);
