@@ -15,6 +15,12 @@ namespace VelsaRix.Tests
         public static readonly string Repo = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(App).Assembly.Location), "../../../../.."));
         public static readonly string Storage = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "SelvoTix Tools");
 
+        /// <summary>
+        /// Paths on the C: drive and on the shares are relative to the working directory, the
+        /// home folder, as when the program is started by stubs/start.
+        /// </summary>
+        static App() => Directory.SetCurrentDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments));
+
         public readonly Form1 Form;
         public readonly List<string> Messages = new();
         public readonly List<Exception> Errors = new();
@@ -97,6 +103,16 @@ namespace VelsaRix.Tests
             return condition();
         }
 
+        /// <summary>
+        /// Brings the VPN adapter stand-in up and refreshes the status, as the user would after
+        /// connecting.
+        /// </summary>
+        public void ConnectVpn()
+        {
+            Vpn(true);
+            Get<ToolStripSplitButton>("BtnRefreshVPN").PerformButtonClick();
+        }
+
         public bool Said(string text) => Messages.Any(m => m.Contains(text));
 
         /// <summary>
@@ -105,6 +121,15 @@ namespace VelsaRix.Tests
         public static void Vpn(bool up)
         {
             using var p = System.Diagnostics.Process.Start("sh", $"\"{Repo}/stubs/anyconnect\" {(up ? "up" : "down")}");
+            p.WaitForExit();
+        }
+
+        /// <summary>
+        /// Lays out the C: drive stand-in again, after files were added to it.
+        /// </summary>
+        public static void CDrive()
+        {
+            using var p = System.Diagnostics.Process.Start("bash", $"\"{Repo}/stubs/cdrive\"");
             p.WaitForExit();
         }
 
