@@ -181,6 +181,7 @@ namespace VelsaRix
             // 
             this.dgvProfiles.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvProfiles.AllowUserToAddRows = false;
             this.dgvProfiles.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvProfiles.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
             this.dgvProfiles.Location = new System.Drawing.Point(3, 29);
@@ -291,7 +292,7 @@ namespace VelsaRix
             // 
             // btnProfileSourceBrowse
             // 
-            this.btnProfileSourceBrowse.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnProfileSourceBrowse.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.btnProfileSourceBrowse.BackColor = System.Drawing.Color.Transparent;
             this.btnProfileSourceBrowse.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnProfileSourceBrowse.Location = new System.Drawing.Point(605, 75);
@@ -304,8 +305,7 @@ namespace VelsaRix
             // 
             // txtProfileTarget
             // 
-            this.txtProfileTarget.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtProfileTarget.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.txtProfileTarget.BackColor = System.Drawing.Color.Gray;
             this.txtProfileTarget.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtProfileTarget.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
@@ -317,8 +317,7 @@ namespace VelsaRix
             // 
             // txtProfileName
             // 
-            this.txtProfileName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtProfileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.txtProfileName.BackColor = System.Drawing.Color.Gray;
             this.txtProfileName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtProfileName.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
@@ -341,8 +340,7 @@ namespace VelsaRix
             // 
             // txtProfileSource
             // 
-            this.txtProfileSource.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtProfileSource.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.txtProfileSource.BackColor = System.Drawing.Color.Gray;
             this.txtProfileSource.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtProfileSource.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
@@ -554,6 +552,7 @@ namespace VelsaRix
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvLMDs.AllowUserToAddRows = false;
             this.dgvLMDs.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvLMDs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLMDs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
