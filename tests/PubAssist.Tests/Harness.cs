@@ -158,6 +158,10 @@ namespace VelsaRix.Tests
             Form.Dispose();
             Vpn(false);
             Pump(50);
+            // libgdiplus is not safe against the finalizer freeing drawing objects while a window
+            // paints, so the closed window's objects are finalized here, between tests.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Application.ThreadException -= OnThreadException;
             Assert.Empty(Errors);
         }
