@@ -96,6 +96,7 @@ namespace VelsaRix {
 
         private void BtnRefresh_Click(object sender, EventArgs e) {
             LoadRecentPublications();
+            LoadOverviewSummaryValues();
         }
 
         #region Window Interactions

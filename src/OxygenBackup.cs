@@ -31,15 +31,7 @@ namespace VelsaRix
         /// </summary>
         private void BtnBackup_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Form1.CopyAll(new DirectoryInfo(Globals.DefaultOxygenOptionsFolder), new DirectoryInfo(Globals.OxygenBackupStorage));
-                MessageBox.Show(Properties.Resources.msg_OxygenOptionsBackupSuccessful, lblOxygenBackup.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            CopyFolder(Globals.DefaultOxygenOptionsFolder, Globals.OxygenBackupStorage, Properties.Resources.msg_OxygenOptionsBackupSuccessful);
         }
 
         /// <summary>
@@ -47,10 +39,18 @@ namespace VelsaRix
         /// </summary>
         private void BtnRestore_Click(object sender, EventArgs e)
         {
+            CopyFolder(Globals.OxygenBackupStorage, Globals.DefaultOxygenOptionsFolder, Properties.Resources.msg_OxygenSettingsRestored);
+        }
+
+        /// <summary>
+        /// A folder that is not there is reported with the exception's message.
+        /// </summary>
+        private void CopyFolder(string source, string target, string doneMessage)
+        {
             try
             {
-                Form1.CopyAll(new DirectoryInfo(Globals.OxygenBackupStorage), new DirectoryInfo(Globals.DefaultOxygenOptionsFolder));
-                MessageBox.Show(Properties.Resources.msg_OxygenSettingsRestored, lblOxygenBackup.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Form1.CopyAll(new DirectoryInfo(source), new DirectoryInfo(target));
+                MessageBox.Show(doneMessage, lblOxygenBackup.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {

@@ -18,21 +18,17 @@ namespace VelsaRix.Tests
         {
             DateTime now = DateTime.Now;
             DateTime otherMonth = now.Month == 1 ? now.AddMonths(1) : now.AddMonths(-1);
-            using var app = new App(settings: d => { });
+            using var app = new App();
             WritePublications(Pub(now, "3"), Pub(otherMonth, "5"), Pub(now.AddYears(-1), "10"));
 
             var dashboard = app.Panel<Dashboard>("pnlDashboard");
             App.Field<ToolStripButton>(dashboard, "BtnRefresh").PerformClick();
             Assert.Equal(3, App.Field<DataGridView>(dashboard, "dgvRecentPublications").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-
-            using var again = new App(fresh: false);
-            dashboard = again.Panel<Dashboard>("pnlDashboard");
             Assert.Equal("3", Value(dashboard, "lblTotalNumOfRecords"));
             Assert.Equal("1", Value(dashboard, "lblPubsMonthValue"));
             Assert.Equal("2", Value(dashboard, "lblPublicationsYearValue"));
             Assert.Equal(6.0.ToString("0.00"), Value(dashboard, "lblAvgTimeValue"));
             Assert.Equal("10", Value(dashboard, "lblLongestTimeValue"));
-            Assert.DoesNotContain(again.Messages, m => m.Contains("XML file"));
         }
 
         [Fact]

@@ -120,7 +120,7 @@ namespace VelsaRix.Tests
                 app.Get<Button>("BtnNavDashboard").PerformClick();
                 var dashboard = app.Panel<Dashboard>("pnlDashboard");
                 App.Field<ToolStripButton>(dashboard, "BtnRefresh").PerformClick();
-                Assert.Equal(1, App.Field<DataGridView>(dashboard, "dgvRecentPublications").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal("1", App.Field<Label>(dashboard, "lblTotalNumOfRecords").Text);
             }
             finally
             {
