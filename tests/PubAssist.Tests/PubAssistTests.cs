@@ -98,6 +98,36 @@ namespace VelsaRix.Tests
         }
 
         [Fact]
+        public void LastModifiedDates_ShowTheSourceAndEachEnvironment_AndAutoCheckRefreshesThem()
+        {
+            DateTime sourceTime = new(2026, 3, 5, 14, 7, 0), devTime = new(2026, 2, 1, 9, 30, 0);
+            Directory.CreateDirectory(Source);
+            Directory.CreateDirectory(Share + "/webhelp/dev/Guide/v1");
+            Directory.SetLastWriteTime(Source, sourceTime);
+            Directory.SetLastWriteTime(Share + "/webhelp/dev/Guide/v1", devTime);
+            try
+            {
+                using var app = new App();
+                var pubAssist = Open(app);
+                var dates = Field<DataGridView>(pubAssist, "dgvLMDs");
+                AddProfile(pubAssist, "Guide", Source, "Guide/v1");
+                Field<ToolStripButton>(pubAssist, "BtnRefreshDates").PerformClick();
+                Assert.Equal(sourceTime.ToString("MM/dd/y hh:mm tt"), dates.Rows[0].Cells[0].Value);
+                Assert.Equal(devTime.ToString("MM/dd/y hh:mm tt"), dates.Rows[0].Cells[1].Value);
+
+                Field<ToolStripButton>(pubAssist, "BtnAutoCheck").Checked = true;
+                Assert.True(app.Settings.AutoCheckLDMs);
+                dates.Rows.Clear();
+                Select(pubAssist, 1);
+                Assert.Equal(sourceTime.ToString("MM/dd/y hh:mm tt"), dates.Rows[0].Cells[0].Value);
+            }
+            finally
+            {
+                Directory.Delete(Share, true);
+            }
+        }
+
+        [Fact]
         public void PublishQueue_CopiesTheProjectToTheShare_LogsIt_AndTheDashboardCountsIt()
         {
             try
