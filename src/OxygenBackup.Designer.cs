@@ -27,10 +27,6 @@ namespace VelsaRix
             this.lblOxygenBackup = new System.Windows.Forms.Label();
             this.pnlOxygenBackup = new System.Windows.Forms.Panel();
             this.pbOxygen = new System.Windows.Forms.PictureBox();
-            this.lblOptionsFolderTitle = new System.Windows.Forms.Label();
-            this.lblOptionsFolder = new System.Windows.Forms.Label();
-            this.lblBackupFolderTitle = new System.Windows.Forms.Label();
-            this.lblBackupFolder = new System.Windows.Forms.Label();
             this.BtnBackup = new System.Windows.Forms.Button();
             this.BtnRestore = new System.Windows.Forms.Button();
             this.pnlOxygenBackup.SuspendLayout();
@@ -51,15 +47,11 @@ namespace VelsaRix
             // 
             this.pnlOxygenBackup.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnlOxygenBackup.Controls.Add(this.pbOxygen);
-            this.pnlOxygenBackup.Controls.Add(this.lblOptionsFolderTitle);
-            this.pnlOxygenBackup.Controls.Add(this.lblOptionsFolder);
-            this.pnlOxygenBackup.Controls.Add(this.lblBackupFolderTitle);
-            this.pnlOxygenBackup.Controls.Add(this.lblBackupFolder);
             this.pnlOxygenBackup.Controls.Add(this.BtnBackup);
             this.pnlOxygenBackup.Controls.Add(this.BtnRestore);
             this.pnlOxygenBackup.Location = new System.Drawing.Point(20, 80);
             this.pnlOxygenBackup.Name = "pnlOxygenBackup";
-            this.pnlOxygenBackup.Size = new System.Drawing.Size(749, 220);
+            this.pnlOxygenBackup.Size = new System.Drawing.Size(749, 105);
             this.pnlOxygenBackup.TabIndex = 1;
             // 
             // pbOxygen
@@ -72,49 +64,13 @@ namespace VelsaRix
             this.pbOxygen.TabIndex = 0;
             this.pbOxygen.TabStop = false;
             // 
-            // lblOptionsFolderTitle
-            // 
-            this.lblOptionsFolderTitle.AutoSize = true;
-            this.lblOptionsFolderTitle.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            this.lblOptionsFolderTitle.Location = new System.Drawing.Point(100, 20);
-            this.lblOptionsFolderTitle.Name = "lblOptionsFolderTitle";
-            this.lblOptionsFolderTitle.Size = new System.Drawing.Size(170, 20);
-            this.lblOptionsFolderTitle.TabIndex = 1;
-            this.lblOptionsFolderTitle.Text = "Oxygen options folder";
-            // 
-            // lblOptionsFolder
-            // 
-            this.lblOptionsFolder.AutoSize = true;
-            this.lblOptionsFolder.Location = new System.Drawing.Point(100, 45);
-            this.lblOptionsFolder.Name = "lblOptionsFolder";
-            this.lblOptionsFolder.Size = new System.Drawing.Size(0, 15);
-            this.lblOptionsFolder.TabIndex = 2;
-            // 
-            // lblBackupFolderTitle
-            // 
-            this.lblBackupFolderTitle.AutoSize = true;
-            this.lblBackupFolderTitle.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            this.lblBackupFolderTitle.Location = new System.Drawing.Point(100, 80);
-            this.lblBackupFolderTitle.Name = "lblBackupFolderTitle";
-            this.lblBackupFolderTitle.Size = new System.Drawing.Size(110, 20);
-            this.lblBackupFolderTitle.TabIndex = 3;
-            this.lblBackupFolderTitle.Text = "Backup folder";
-            // 
-            // lblBackupFolder
-            // 
-            this.lblBackupFolder.AutoSize = true;
-            this.lblBackupFolder.Location = new System.Drawing.Point(100, 105);
-            this.lblBackupFolder.Name = "lblBackupFolder";
-            this.lblBackupFolder.Size = new System.Drawing.Size(0, 15);
-            this.lblBackupFolder.TabIndex = 4;
-            // 
             // BtnBackup
             // 
             this.BtnBackup.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BtnBackup.Location = new System.Drawing.Point(100, 150);
+            this.BtnBackup.Location = new System.Drawing.Point(100, 35);
             this.BtnBackup.Name = "BtnBackup";
             this.BtnBackup.Size = new System.Drawing.Size(140, 35);
-            this.BtnBackup.TabIndex = 5;
+            this.BtnBackup.TabIndex = 1;
             this.BtnBackup.Text = "Back up";
             this.BtnBackup.UseVisualStyleBackColor = false;
             this.BtnBackup.Click += new System.EventHandler(this.BtnBackup_Click);
@@ -122,10 +78,10 @@ namespace VelsaRix
             // BtnRestore
             // 
             this.BtnRestore.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BtnRestore.Location = new System.Drawing.Point(260, 150);
+            this.BtnRestore.Location = new System.Drawing.Point(260, 35);
             this.BtnRestore.Name = "BtnRestore";
             this.BtnRestore.Size = new System.Drawing.Size(140, 35);
-            this.BtnRestore.TabIndex = 6;
+            this.BtnRestore.TabIndex = 2;
             this.BtnRestore.Text = "Restore";
             this.BtnRestore.UseVisualStyleBackColor = false;
             this.BtnRestore.Click += new System.EventHandler(this.BtnRestore_Click);
@@ -153,10 +109,6 @@ namespace VelsaRix
         private System.Windows.Forms.Label lblOxygenBackup;
         private System.Windows.Forms.Panel pnlOxygenBackup;
         private System.Windows.Forms.PictureBox pbOxygen;
-        private System.Windows.Forms.Label lblOptionsFolderTitle;
-        private System.Windows.Forms.Label lblOptionsFolder;
-        private System.Windows.Forms.Label lblBackupFolderTitle;
-        private System.Windows.Forms.Label lblBackupFolder;
         private System.Windows.Forms.Button BtnBackup;
         private System.Windows.Forms.Button BtnRestore;
     }

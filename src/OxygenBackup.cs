@@ -61,8 +61,6 @@ namespace VelsaRix
         private void OxygenBackup_Load(object sender, EventArgs e)
         {
             SetOxygenBackupColors();
-            lblOptionsFolder.Text = Globals.DefaultOxygenOptionsFolder;
-            lblBackupFolder.Text = Globals.OxygenBackupStorage;
         }
     }
 }
