@@ -1,7 +1,6 @@
 using System.Data;
 using System.Diagnostics;
 using System.IO.Compression;
-using System.Xml;
 using System.Xml.Linq;
 using static VelsaRix.Globals;
 
