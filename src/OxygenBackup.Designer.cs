@@ -97,6 +97,7 @@ namespace VelsaRix
             this.Name = "OxygenBackup";
             this.Size = new System.Drawing.Size(790, 567);
             this.Load += new System.EventHandler(this.OxygenBackup_Load);
+            this.VisibleChanged += new System.EventHandler(this.OxygenBackup_VisibleChanged);
             this.pnlOxygenBackup.ResumeLayout(false);
             this.pnlOxygenBackup.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbOxygen)).EndInit();

@@ -62,5 +62,10 @@ namespace VelsaRix
         {
             SetOxygenBackupColors();
         }
+
+        private void OxygenBackup_VisibleChanged(object sender, EventArgs e)
+        {
+            SetOxygenBackupColors();
+        }
     }
 }

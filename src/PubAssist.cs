@@ -250,8 +250,8 @@ namespace VelsaRix
         }
 
         /// <summary>
-        /// Shows the profile of the given row in the detail fields and remembers it as the last
-        /// profile.
+        /// Shows the profile of the given row in the detail fields and remembers its place in the
+        /// profiles file as the last profile.
         /// </summary>
         private void SelectProfile(int rowIndex)
         {
@@ -259,7 +259,7 @@ namespace VelsaRix
             txtProfileName.Text = row.Cells["Name"].Value.ToString();
             txtProfileSource.Text = row.Cells["Source"].Value.ToString();
             txtProfileTarget.Text = row.Cells["Target"].Value.ToString();
-            data.LastProfile = rowIndex;
+            data.LastProfile = ((DataTable)dgvProfiles.DataSource).Rows.IndexOf(((DataRowView)row.DataBoundItem).Row);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace VelsaRix
             }
             else if (MessageBox.Show(Properties.Resources.msg_PermanentlyDeleteProfile, Properties.Resources.ttl_DeleteProfile, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                ((DataTable)dgvProfiles.DataSource).Rows.RemoveAt(dgvProfiles.CurrentRow.Index);
+                ((DataTable)dgvProfiles.DataSource).Rows.Remove(((DataRowView)dgvProfiles.CurrentRow.DataBoundItem).Row);
                 SaveXMLToDefaultPath();
                 LoadProfiles();
                 BtnClearFields.PerformClick();
@@ -354,7 +354,9 @@ namespace VelsaRix
         private void BtnPublishQueue_Click(object sender, EventArgs e)
         {
             // Publishing needs the share, so it is allowed when the VPN check is turned off in
-            // settings or the network interface reports "up".
+            // settings or the network interface reports "up". Settings are read again from XML so
+            // the state that the last VPN refresh saved is used.
+            data = XmlManager.XmlDataReader(XmlSettingsFile);
             if (data.cbDoNotCheckVPNConnection || data.InterfaceOperationalStatus == "up")
             {
                 if (lvQueue.Items.Count == 0)
@@ -431,7 +433,7 @@ namespace VelsaRix
             }
             else if (ValidateProfileFields())
             {
-                DataRow row = ((DataTable)dgvProfiles.DataSource).Rows[dgvProfiles.CurrentRow.Index];
+                DataRow row = ((DataRowView)dgvProfiles.CurrentRow.DataBoundItem).Row;
                 row["Name"] = txtProfileName.Text;
                 row["Source"] = txtProfileSource.Text;
                 row["Target"] = txtProfileTarget.Text;
@@ -550,6 +552,7 @@ namespace VelsaRix
                 SetPubAssistColors();
                 data = XmlManager.XmlDataReader(XmlSettingsFile);
                 ApplyHideSettings();
+                BtnAutoCheck.Checked = data.AutoCheckLDMs;
             }
         }
 

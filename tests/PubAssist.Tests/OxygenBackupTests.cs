@@ -40,6 +40,17 @@ namespace VelsaRix.Tests
         }
 
         [Fact]
+        public void ThemeChange_IsShownWhenThePanelIsOpenedAgain()
+        {
+            using var app = new App();
+            var panel = Open(app);
+            App.Raise(app.Get<PictureBox>("pbTheme3"), "OnClick", EventArgs.Empty);
+            app.Get<Button>("BtnNavDashboard").PerformClick();
+            Open(app);
+            Assert.Equal(Properties.Settings.Default.Color_SectionBackground, App.Field<Panel>(panel, "pnlOxygenBackup").BackColor);
+        }
+
+        [Fact]
         public void BackUp_WithoutAnOptionsFolder_IsReported()
         {
             if (Directory.Exists(Options)) Directory.Delete(Options, true);

@@ -28,8 +28,16 @@ namespace VelsaRix.Tests
             Field<Button>(pubAssist, "btnAddNewProfile").PerformClick();
         }
 
-        private static void Select(PubAssist pubAssist, int row) =>
-            App.Raise(Field<DataGridView>(pubAssist, "dgvProfiles"), "OnCellClick", new DataGridViewCellEventArgs(0, row));
+        /// <summary>
+        /// Clicks a row of the profile grid: the row becomes the current row, then the click is
+        /// raised.
+        /// </summary>
+        private static void Select(PubAssist pubAssist, int row)
+        {
+            var grid = Field<DataGridView>(pubAssist, "dgvProfiles");
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            App.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, row));
+        }
 
         private static string[] ProfileNames() =>
             XDocument.Load(Globals.DefaultProfilesPath).Descendants("Name").Select(n => n.Value).ToArray();
@@ -95,6 +103,41 @@ namespace VelsaRix.Tests
                 Assert.True(again.Said(Properties.Resources.ttl_DeleteProfile + "|"));
                 Assert.Equal(new[] { "Sample Profile" }, ProfileNames());
             }
+        }
+
+        [Fact]
+        public void SortedGrid_UpdateAndDeleteActOnTheSelectedProfile()
+        {
+            using var app = new App();
+            var pubAssist = Open(app);
+            foreach (string name in new[] { "A", "B", "C" }) AddProfile(pubAssist, name, "/src/" + name, name);
+            var grid = Field<DataGridView>(pubAssist, "dgvProfiles");
+            grid.Sort(grid.Columns["Name"], System.ComponentModel.ListSortDirection.Descending);
+            Select(pubAssist, 1);
+            Assert.Equal("C", Field<TextBox>(pubAssist, "txtProfileName").Text);
+            Assert.Equal(3, app.Settings.LastProfile);
+
+            Field<TextBox>(pubAssist, "txtProfileTarget").Text = "C/v2";
+            Field<Button>(pubAssist, "BtnUpdateProfile").PerformClick();
+            Assert.Equal(new[] { "Some/Path/OnThe/Server", "A", "B", "C/v2" }, XDocument.Load(Globals.DefaultProfilesPath).Descendants("Target").Select(t => t.Value));
+
+            Field<Button>(pubAssist, "BtnDeleteProfile").PerformClick();
+            Assert.Equal(new[] { "Sample Profile", "A", "B" }, ProfileNames());
+        }
+
+        [Fact]
+        public void AutoCheckButton_ShowsTheSettingReadWhenPubAssistIsShownAgain()
+        {
+            // Settings keeps the copy of the settings that it read when it was first shown.
+            using var app = new App();
+            app.Get<Button>("BtnNavSettings").PerformClick();
+            var autoCheck = Field<ToolStripButton>(Open(app), "BtnAutoCheck");
+            autoCheck.Checked = true;
+            app.Get<Button>("BtnNavSettings").PerformClick();
+            App.Field<CheckBox>(app.Panel<Settings>("pnlSettings"), "cbConfirmClosing").Checked = true;
+            Assert.False(app.Settings.AutoCheckLDMs);
+            app.Get<Button>("BtnNavPubAssist").PerformClick();
+            Assert.False(autoCheck.Checked);
         }
 
         [Fact]
@@ -172,6 +215,28 @@ namespace VelsaRix.Tests
             {
                 Field<ToolStripButton>(Open(app), "BtnPublishQueue").PerformClick();
                 Assert.True(app.Said(Properties.Resources.msg_QueueEmpty));
+            }
+        }
+
+        [Fact]
+        public void PublishGate_FollowsTheLastVpnRefresh()
+        {
+            try
+            {
+                using var app = new App(vpn: true);
+                var pubAssist = Queue(app, "miAddToDevelopment");
+                App.Vpn(false);
+                app.Get<ToolStripSplitButton>("BtnRefreshVPN").PerformButtonClick();
+                Field<ToolStripButton>(pubAssist, "BtnPublishQueue").PerformClick();
+                Assert.True(app.Said(Properties.Resources.msg_CannotPublish_VPNDown));
+
+                app.ConnectVpn();
+                Field<ToolStripButton>(pubAssist, "BtnPublishQueue").PerformClick();
+                Assert.True(File.Exists(Share + "/webhelp/dev/Guide/v1/index.html"));
+            }
+            finally
+            {
+                if (Directory.Exists(Share)) Directory.Delete(Share, true);
             }
         }
 
