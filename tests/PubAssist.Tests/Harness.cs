@@ -150,7 +150,18 @@ namespace VelsaRix.Tests
             }
         }
 
-        private void OnThreadException(object sender, ThreadExceptionEventArgs e) => Errors.Add(e.Exception);
+        /// <summary>
+        /// Records what the program throws on the UI thread. A GDI+ GenericError raised while Mono
+        /// paints a control's background is libgdiplus failing on an X window (X11 reports
+        /// BadDrawable then), not the program, and is left out.
+        /// </summary>
+        private void OnThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            if (!(e.Exception.Message.Contains("GDI+ status: GenericError") && e.Exception.StackTrace.Contains("Control.PaintControlBackground")))
+            {
+                Errors.Add(e.Exception);
+            }
+        }
 
         public void Dispose()
         {
