@@ -209,14 +209,13 @@ namespace VelsaRix {
                     #endregion
 
                     #region Average and Longest Publications
-                    // With no Pub elements, Average throws; the catch below shows the exception,
-                    // and the total, month and year labels keep the values already set.
-                    double average = allPubTimes_Average.Average();
+                    // With no Pub elements, the average and the longest time are both 0.
+                    double average = allPubTimes_Average.DefaultIfEmpty().Average();
                     // Two fixed decimals, e.g. 7.5 becomes "7.50". The longest time below uses the
                     // default format, so 7.5 stays "7.5".
                     lblAvgTimeValue.Text = average.ToString("0.00");
                     lblAvgTimeValue.Location = new Point((pnlAvgTime.Width / 2) - (lblAvgTimeValue.Width / 2), 45);
-                    double longest = allPubTimes_Longest.Max();
+                    double longest = allPubTimes_Longest.DefaultIfEmpty().Max();
                     lblLongestTimeValue.Text = longest.ToString();
                     lblLongestTimeValue.Location = new Point((pnlLongest.Width / 2) - (lblLongestTimeValue.Width / 2), 45);
                     #endregion
@@ -299,7 +298,7 @@ namespace VelsaRix {
             List<string> range = new List<string>();
             DataTable t = (DataTable)dgvRecentPublications.DataSource;
 
-            range.AddRange(t.Rows.Cast<DataRow>().Select(row => dgvRecentPublications.Rows[0].Cells[0].Value.ToString()));
+            range.AddRange(t.Rows.Cast<DataRow>().Select(row => row[0].ToString()));
         }
         #endregion
     }

@@ -23,7 +23,7 @@ namespace VelsaRix
         /// </summary>
         private void BtnNavDashboard_Click(object sender, EventArgs e)
         {
-            this.ResumeLayout(false);
+            this.SuspendLayout();
             Properties.Settings.Default.NavButtonSelected = "db";
             SetNavButtonSelected();
             HideAllUserControls();
@@ -34,7 +34,7 @@ namespace VelsaRix
 
         private void BtnNavPubAssist_Click(object sender, EventArgs e)
         {
-            this.ResumeLayout(false);
+            this.SuspendLayout();
             Properties.Settings.Default.NavButtonSelected = "pa";
             SetNavButtonSelected();
             HideAllUserControls();
@@ -45,7 +45,7 @@ namespace VelsaRix
 
         private void BtnNavSettings_Click(object sender, EventArgs e)
         {
-            this.ResumeLayout(false);
+            this.SuspendLayout();
             Properties.Settings.Default.NavButtonSelected = "set";
             SetNavButtonSelected();
             HideAllUserControls();
@@ -118,8 +118,12 @@ namespace VelsaRix
                 CursorWait();
                 if (Directory.Exists(sourceDirectory))
                 {
-                    // CreateFromDirectory throws if the target zip already exists, so archiving
-                    // the same ProductVersion a second time fails.
+                    // CreateFromDirectory throws if the target zip already exists, so an earlier
+                    // archive of the same ProductVersion is replaced.
+                    if (File.Exists(targetArchiveFile))
+                    {
+                        File.Delete(targetArchiveFile);
+                    }
                     ZipFile.CreateFromDirectory(sourceDirectory, targetArchiveFile);
                     CursorDefault();
                     message = "IDT code version " + Application.ProductVersion + " successfully archived to:" + Environment.NewLine + targetArchiveFile;
@@ -144,6 +148,14 @@ namespace VelsaRix
                 CursorWait();
                 string sourceExeFile = @"C:\Users\dev.user\OneDrive - Example Corp\Documents\dev\SelvoTix Tools 2022\resources\Inno Setup\Output\VelsaRix2022_Setup.exe";
                 string targetExeFile = @"\\webhelp-share.example\webhelp\dev\SelvoTix\IDT2022\VelsaRix2022_Setup.exe";
+                // Without a built setup file nothing is published, so the share keeps its
+                // installer.
+                if (!File.Exists(sourceExeFile))
+                {
+                    CursorDefault();
+                    MessageBox.Show(Resources.msg_CannotPublishRelease, Resources.ttl_CannotPublishRelease, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 // The existing setup file on the share is deleted before copying, although Copy
                 // with overwrite set to true would replace it anyway.
                 if (File.Exists(targetExeFile))
@@ -451,7 +463,7 @@ namespace VelsaRix
         {
             if (cmlOpenTeamsLinksInBrowser.Checked == true)
             {
-                string s = "https://teams.microsoft.com/_?tenantId=YOUR_TENANT_ID#/conversations/tab::YOUR_TAB_ID?groupId=YOUR_GROUP_ID&threadId=19:YOUR_CHANNEL_ID_1@thread.skype&ctx=channel";
+                string s = "https://teams.microsoft.com/_?tenantId=YOUR_TENANT_ID#/tab::2466081106/19:YOUR_CHANNEL_ID_3@thread.skype?threadId=19:YOUR_CHANNEL_ID_3@thread.skype&messageId=_djb2_msteams_prefix_2466081106&ctx=channel&isTeamLevelApp=false";
                 ProcessStartInfo psi = new ProcessStartInfo
                 {
                     UseShellExecute = true,
@@ -520,15 +532,16 @@ namespace VelsaRix
                         string targetExtractToFolder = @"C:\DITA";
                         if (File.Exists(sourceZipFile))
                         {
-                        // The folder is cleared only after DITA.zip is confirmed to exist on the
-                        // share, so a missing server file never leaves C:\DITA empty.
+                        // A local copy is taken first and extracted from there, so the zip is read
+                        // from local disk and a copy stays in the document storage folder.
+                        System.IO.File.Copy(sourceZipFile, targetZipFile, true);
+                        // The folder is cleared only after DITA.zip has been copied from the
+                        // share, so a missing server file or a failed copy never leaves C:\DITA
+                        // empty.
                         if (clearFolder == true)
                         {
                             ClearAllFilesAndFolders(targetExtractToFolder);
                         }
-                        // A local copy is taken first and extracted from there, so the zip is read
-                        // from local disk and a copy stays in the document storage folder.
-                        System.IO.File.Copy(sourceZipFile, targetZipFile, true);
                             // Extraction overwrites files of the same name; without the clear
                             // step, files removed from the server archive stay behind in C:\DITA.
                             using (var zip = Ionic.Zip.ZipFile.Read(targetZipFile)) zip.ExtractAll(targetExtractToFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
@@ -558,12 +571,20 @@ namespace VelsaRix
             {
                 string sourceFolder = @"\\webhelp-share.example\webhelp\dev\resources";
                 string targetFolder = @"C:\inetpub\wwwroot\resources";
+                // The folder is only emptied once resources.zip is found on the share, so a
+                // missing archive or an unreachable share leaves the resource files in place.
+                if (!File.Exists(sourceFolder + "\\resources.zip"))
+                {
+                    message = "No resources.zip file exists on the server. No changes will take place to your files.";
+                    title = "Cannot download Resource files";
+                    MessageBox.Show(message, title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 CursorWait();
                 // delete existing file and folders
                 DirectoryInfo dirInfo = new DirectoryInfo(targetFolder);
-                // Everything under the resources folder is deleted before anything is checked on
-                // the share. If resources.zip is missing or the copy fails, the folder is left
-                // empty and the exception is not caught here.
+                // Everything under the resources folder is deleted before the copy. If the copy
+                // itself fails, the folder is left empty and the exception is not caught here.
                 foreach (FileInfo file in dirInfo.EnumerateFiles())
                 {
                     file.Delete();
@@ -598,7 +619,7 @@ namespace VelsaRix
 
         private void cmtOxygenSettingsBackupAndRestore_Click(object sender, EventArgs e)
         {
-            this.ResumeLayout(false);
+            this.SuspendLayout();
             Properties.Settings.Default.NavButtonSelected = "tools";
             SetNavButtonSelected();
             HideAllUserControls();
@@ -714,24 +735,17 @@ namespace VelsaRix
             DialogResult result = MessageBox.Show(message, title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (result == DialogResult.OK)
             {
-                string dateTime = DateTime.Now.ToString("yyyy-MM-dd_HHmm");
+                string dateTime = DateTime.Now.ToString("yyyy-MM-dd_HHmmss");
                 string sourceExtractToFolder = @"C:\DITA";
                 string deploymentPath = @"\\webhelp-share.example\webhelp\dev\SelvoTix\DITA";
                 string targetZipFile = deploymentPath + "\\DITA.zip";
-                // With a run at 14:05 on 3 March 2024 this gives
-                // "archives\DITA2024-03-03_1405.zip"; there is no separator between "DITA" and the
-                // date.
+                // With a run at 14:05:09 on 3 March 2024 this gives
+                // "archives\DITA2024-03-03_140509.zip"; there is no separator between "DITA" and
+                // the date.
                 string targetArchiveFile = deploymentPath + "\\archives\\" + "DITA" + dateTime + ".zip";
                 string targetVersionFile = deploymentPath + "\\version.txt";
                 string dateYYYYMMDD = DateTime.Now.ToString("yyyyMMdd");
                 CursorWait();
-                // The current DITA.zip is moved into archives under a minute-stamped name before
-                // the new one is written. Two publishes in the same minute give the same archive
-                // name, and File.Move then throws because the target exists.
-                if (File.Exists(targetZipFile))
-                {
-                    System.IO.File.Move(targetZipFile, targetArchiveFile);
-                }
                 if (File.Exists(targetVersionFile))
                 {
                     File.Delete(targetVersionFile);
@@ -751,8 +765,12 @@ namespace VelsaRix
                 // packed into the new archive.
                 ZipFile.CreateFromDirectory(sourceExtractToFolder, @"C:\temp\DITA.zip");
                 // The new archive only replaces the share copy once it is fully built locally, so
-                // a failure while zipping leaves no half-written DITA.zip on the share, although
-                // the old one has already been moved to archives by then.
+                // a failure while zipping leaves the current DITA.zip on the share. Only then is
+                // the current one moved into archives under a second-stamped name.
+                if (File.Exists(targetZipFile))
+                {
+                    System.IO.File.Move(targetZipFile, targetArchiveFile);
+                }
                 System.IO.File.Move(@"C:\temp\DITA.zip", targetZipFile);
                 // version.txt holds only the day, e.g. "20240303", so two publishes on one day
                 // write the same value.

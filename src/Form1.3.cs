@@ -30,15 +30,25 @@ namespace VelsaRix
                     string zipPath = @"\\webhelp.example\webhelp\dev\SelvoTix\IDT2022\VelsaRix2022_portable.zip";
 
                     // An existing zip is deleted first because ZipFile.CreateFromDirectory throws
-                    // if the target file already exists.
-                    if (File.Exists(zipPath))
+                    // if the target file already exists. It is kept when there is no build to
+                    // replace it with.
+                    if (File.Exists(zipPath) && Directory.Exists(startPath))
                     {
                         File.Delete(zipPath);
                     }
 
-                    // If the source folder or the share cannot be reached, this throws. The method
-                    // has no try, so the wait cursor is not reset in that case.
-                    ZipFile.CreateFromDirectory(startPath, zipPath);
+                    // If the source folder or the share cannot be reached, this throws; the error
+                    // is shown and the wait cursor reset.
+                    try
+                    {
+                        ZipFile.CreateFromDirectory(startPath, zipPath);
+                    }
+                    catch (Exception ex)
+                    {
+                        CursorDefault();
+                        MessageBox.Show(ex.Message);
+                        break;
+                    }
 
                     CursorDefault();
 
@@ -691,9 +701,16 @@ namespace VelsaRix
 
             string exe = "PubAssist.exe";
 
-            // The final true overwrites any copy already on the share. The method has no try, so a
-            // failed copy leaves the wait cursor set.
-            File.Copy(Path.Combine(@"C:\Users\dev.user\Documents\dev\SelvoTix Tools 2022\bin\Release\net6.0-windows", exe), Path.Combine(@"\\webhelp.example\webhelp\dev\SelvoTix\IDT2022", exe), true);
+            // The final true overwrites any copy already on the share. A failed copy is shown,
+            // and the wait cursor is reset either way.
+            try
+            {
+                File.Copy(Path.Combine(@"C:\Users\dev.user\Documents\dev\SelvoTix Tools 2022\bin\Release\net6.0-windows", exe), Path.Combine(@"\\webhelp.example\webhelp\dev\SelvoTix\IDT2022", exe), true);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
 
             CursorDefault();
         }
@@ -714,26 +731,27 @@ namespace VelsaRix
                     }
                     else if (r == DialogResult.No)
                     {
-                        // On No this returns before the cursor reset below, so the wait cursor
-                        // stays set.
+                        // On No nothing is copied; the cursor is reset before returning.
+                        Cursor = Cursors.Default;
                         return;
                     }
 
                 }
                 catch (Exception ex)
                 {
+                    // A failed copy is shown instead of the "restored" message below.
+                    Cursor = Cursors.Default;
                     MessageBox.Show(ex.Message);
-
+                    return;
                 }
 
-                // This is also reached after a failed copy, so the "restored" message appears even
-                // when the copy threw.
                 Cursor = Cursors.Default;
                 MessageBox.Show(VelsaRix.Properties.Resources.msg_ProfilesRestored, VelsaRix.Properties.Resources.ttl_ProfilesRestore, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             }
             else
             {
+                Cursor = Cursors.Default;
                 MessageBox.Show(VelsaRix.Properties.Resources.msg_ProfilesNotRestored, VelsaRix.Properties.Resources.ttl_ProfilesRestore, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

@@ -170,7 +170,7 @@ namespace VelsaRix
         public Form1()
         {
             InitializeComponent();
-            toolStripTitlebar.DataBindings.Add("BackColor", TitlebarBackground, this.Text, true, DataSourceUpdateMode.OnPropertyChanged);
+            toolStripTitlebar.DataBindings.Add("BackColor", Properties.Settings.Default, "Color_TitlebarBackground", true, DataSourceUpdateMode.Never);
 
         }
 
@@ -211,8 +211,8 @@ namespace VelsaRix
                 try
                 {
                     //look for a new version and display button 
-                    int WebVersion = int.Parse(System.IO.File.ReadAllText(@"\\docs-share.example\webhelp\dev\SelvoTix\IDT2022\version.txt").Replace(".", String.Empty));
-                    int MyVersion = int.Parse(System.Windows.Forms.Application.ProductVersion.Replace(".", String.Empty));
+                    Version WebVersion = Version.Parse(System.IO.File.ReadAllText(@"\\docs-share.example\webhelp\dev\SelvoTix\IDT2022\version.txt"));
+                    Version MyVersion = Version.Parse(System.Windows.Forms.Application.ProductVersion);
 
                     // The form marshals the change, not the button: a hidden button has no window
                     // yet, and Mono would then run the delegate on this worker thread.
@@ -239,7 +239,7 @@ namespace VelsaRix
                 catch (Exception ex)
                 {
                     // Any failure is shown to the user, whether the share is unreachable or the
-                    // text is not a number. The button then keeps whatever visibility it had.
+                    // text is not a version. The button then keeps whatever visibility it had.
                     MessageBox.Show(ex.Message);
                 }
 

@@ -143,10 +143,9 @@ namespace VelsaRix
 		/// </summary>
 		public const string Path_TeamsTouchpointAgenda = "https://teams.microsoft.com/l/entity/APP_ID/_djb2_msteams_prefix_2466081106?context=%7B%22subEntityId%22%3Anull%2C%22channelId%22%3A%2219%3ACHANNEL_ID_3%40thread.skype%22%7D&groupId=GROUP_ID&tenantId=TENANT_ID&allowXTenantAccess=false";
 		/// <summary>
-		/// Built in a different URL form from the other _Web links, and it names a different
-		/// channel from its deep-link pair.
+		/// Web counterpart of Path_TeamsTouchpointAgenda, with the same channel and tab number.
 		/// </summary>
-		public const string Path_TeamsTouchpointAgenda_Web = "https://teams.microsoft.com/_?tenantId=TENANT_ID#/conversations/tab::TAB_ID?groupId=GROUP_ID&threadId=19:CHANNEL_ID_1@thread.skype&ctx=channel";
+		public const string Path_TeamsTouchpointAgenda_Web = "https://teams.microsoft.com/_?tenantId=TENANT_ID#/tab::2466081106/19:CHANNEL_ID_3@thread.skype?threadId=19:CHANNEL_ID_3@thread.skype&messageId=_djb2_msteams_prefix_2466081106&ctx=channel&isTeamLevelApp=false";
 		
 		/// <summary>
 		/// Calendar link. The key in the path selects the calendar.

@@ -177,7 +177,7 @@ namespace VelsaRix
             {
                 List<string> sourceDevs = new();
                 DataTable dt = (DataTable)dgvSingleProfiles.DataSource;
-                sourceDevs.AddRange(dt.Rows.Cast<DataRow>().Select(row => dgvSingleProfiles.Rows[0].Cells[0].Value.ToString()));
+                sourceDevs.AddRange(dt.Rows.Cast<DataRow>().Select(row => row[0].ToString()));
             }
         }
 
@@ -391,9 +391,9 @@ namespace VelsaRix
 
                     if (fbd.ShowDialog() == DialogResult.OK)
                     {
-                        // Only the part of the chosen folder path after its first 56 characters is
-                        // kept as the target. A path shorter than that makes Remove throw.
-                        txtProfileTarget.Text = fbd.SelectedPath.Remove(0, 56);
+                        // The share root is cut from the chosen folder path, and the rest is kept
+                        // as the target.
+                        txtProfileTarget.Text = fbd.SelectedPath.Replace(AzureFSRoot, "");
                     }
                 }
             }
@@ -521,8 +521,9 @@ namespace VelsaRix
         private void dgvSingleProfiles_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             HidePublishingLog();
-            // A header click gives RowIndex -1 and is skipped.
-            if (e.RowIndex >= 0)
+            // A header click gives RowIndex -1 and is skipped, as is the placeholder new row,
+            // whose cells are empty.
+            if (e.RowIndex >= 0 && !dgvSingleProfiles.Rows[e.RowIndex].IsNewRow)
             {
                 DataGridViewRow row = dgvSingleProfiles.Rows[e.RowIndex];
                 txtProfileSource.Text = row.Cells["Source"].Value.ToString();
@@ -545,6 +546,7 @@ namespace VelsaRix
         private void removeAllItemsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RemoveAllQueueItems();
+            AddToQueue();
         }
 
         #endregion

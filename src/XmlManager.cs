@@ -11,7 +11,7 @@ namespace VelsaRix
             Data obj       = new Data();
             XmlSerializer xmlSer = new XmlSerializer(typeof (Data));
             // Throws if the file is missing; other readers may open it meanwhile.
-            FileStream fileStr   = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
+            using FileStream fileStr = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
             object temp          = xmlSer.Deserialize(fileStr);
             Data tempData = (Data) temp;
             fileStr.Close();
@@ -25,7 +25,7 @@ namespace VelsaRix
             // Root element follows obj's runtime type; XmlDataReader reads back only Data.
             XmlSerializer xmlSer = new XmlSerializer(obj.GetType());
             // Overwrites any existing file.
-            TextWriter txtWtr    = new StreamWriter(filename);
+            using TextWriter txtWtr = new StreamWriter(filename);
             xmlSer.Serialize (txtWtr, obj);
             txtWtr.Close();
         }

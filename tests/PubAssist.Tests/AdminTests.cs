@@ -15,6 +15,7 @@ namespace VelsaRix.Tests
         {
             App.WriteFile(Source + "/resources/Inno Setup/Output/VelsaRix2022_Setup.exe", "setup");
             Directory.CreateDirectory(Share + "/IDT2022");
+            App.CDrive();
             try
             {
                 using var app = new App();
@@ -27,6 +28,26 @@ namespace VelsaRix.Tests
             {
                 Directory.Delete("/webhelp-share.example", true);
                 Directory.Delete("C:/Users", true);
+            }
+        }
+
+        [Fact]
+        public void DeployRelease_WithoutABuiltInstaller_KeepsTheOneOnTheShare()
+        {
+            App.WriteFile(Share + "/IDT2022/VelsaRix2022_Setup.exe", "published setup");
+            App.CDrive();
+            try
+            {
+                using var app = new App();
+                app.Get<ToolStripMenuItem>("cmaDeployIDTRelease").PerformClick();
+                Assert.Equal("published setup", File.ReadAllText(Share + "/IDT2022/VelsaRix2022_Setup.exe"));
+                Assert.True(app.Said("Cannot Publish Release|"));
+                Assert.False(app.Said("Publishing complete!"));
+                Assert.NotEqual(Cursors.WaitCursor, app.Form.Cursor);
+            }
+            finally
+            {
+                Directory.Delete("/webhelp-share.example", true);
             }
         }
 
@@ -69,6 +90,7 @@ namespace VelsaRix.Tests
             string zipPath = "/webhelp.example/webhelp/dev/SelvoTix/IDT2022/VelsaRix2022_portable.zip";
             App.WriteFile(build + "/PubAssist.exe", "exe");
             App.WriteFile(zipPath, "an older zip");
+            App.CDrive();
             try
             {
                 using var app = new App();
@@ -87,6 +109,26 @@ namespace VelsaRix.Tests
         }
 
         [Fact]
+        public void PortableBuild_WithoutTheReleaseBuild_KeepsTheZipOnTheShare_AndShowsTheError()
+        {
+            string zipPath = "/webhelp.example/webhelp/dev/SelvoTix/IDT2022/VelsaRix2022_portable.zip";
+            App.WriteFile(zipPath, "the published zip");
+            try
+            {
+                using var app = new App();
+                app.Get<ToolStripMenuItem>("deployIDTPortableVersionToolStripMenuItem").PerformClick();
+                Assert.Equal("the published zip", File.ReadAllText(zipPath));
+                Assert.False(app.Said("SelvoTix Tools Portable release created"));
+                Assert.StartsWith("|", app.Messages.Last());
+                Assert.NotEqual(Cursors.WaitCursor, app.Form.Cursor);
+            }
+            finally
+            {
+                Directory.Delete("/webhelp.example", true);
+            }
+        }
+
+        [Fact]
         public void DeployDitaFiles_ArchivesTheOldZip_AndBuildsTheNewOneFromTheDitaFolder()
         {
             App.WriteFile("C:/DITA/topics/a.dita", "topic");
@@ -96,21 +138,52 @@ namespace VelsaRix.Tests
             try
             {
                 using var app = new App();
+                var deploy = app.Get<ToolStripMenuItem>("deployDITAFilesToAzureToolStripMenuItem");
                 // Mono's File.Move looks for C:\temp\DITA.zip under its Windows name, which the
                 // drive stand-in only links for files that exist when it is laid out (README).
-                Assert.Throws<FileNotFoundException>(() => app.Get<ToolStripMenuItem>("deployDITAFilesToAzureToolStripMenuItem").PerformClick());
+                Assert.Throws<FileNotFoundException>(() => deploy.PerformClick());
                 Assert.Equal("the previous zip", File.ReadAllText(Directory.GetFiles(Share + "/DITA/archives").Single()));
                 Assert.False(File.Exists(Share + "/DITA/version.txt"));
                 using (var zip = ZipFile.OpenRead("C:/temp/DITA.zip"))
                 {
                     Assert.Equal("topics/a.dita", zip.Entries.Single(entry => entry.Length > 0).FullName);
                 }
+
+                // A second publish in the same minute, once the first one's zip is on the share as
+                // Windows leaves it, archives that zip under a name of its own.
+                File.Delete("C:/temp/DITA.zip");
+                App.WriteFile(Share + "/DITA/DITA.zip", "the first publish");
+                Thread.Sleep(1000);
+                Assert.Throws<FileNotFoundException>(() => deploy.PerformClick());
+                Assert.Equal(2, Directory.GetFiles(Share + "/DITA/archives").Length);
             }
             finally
             {
                 Directory.Delete("/webhelp-share.example", true);
                 Directory.Delete("C:/DITA/topics", true);
                 File.Delete("C:/temp/DITA.zip");
+            }
+        }
+
+        [Fact]
+        public void DeployDitaFiles_WhenTheNewZipCannotBeBuilt_KeepsTheCurrentOneOnTheShare()
+        {
+            App.WriteFile("C:/DITA/topics/a.dita", "topic");
+            App.WriteFile(Share + "/DITA/DITA.zip", "the current zip");
+            Directory.CreateDirectory(Share + "/DITA/archives");
+            Directory.Delete("C:/temp", true);
+            try
+            {
+                using var app = new App();
+                Assert.Throws<DirectoryNotFoundException>(() => app.Get<ToolStripMenuItem>("deployDITAFilesToAzureToolStripMenuItem").PerformClick());
+                Assert.Equal("the current zip", File.ReadAllText(Share + "/DITA/DITA.zip"));
+                Assert.Empty(Directory.GetFiles(Share + "/DITA/archives"));
+            }
+            finally
+            {
+                App.CDrive();
+                Directory.Delete("/webhelp-share.example", true);
+                Directory.Delete("C:/DITA/topics", true);
             }
         }
     }

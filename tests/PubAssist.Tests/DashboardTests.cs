@@ -32,12 +32,19 @@ namespace VelsaRix.Tests
         }
 
         [Fact]
-        public void BeforeTheFirstPublication_ShowsZeros_AndOnlyTheMissingFileMessage()
+        public void WithoutPublications_ShowsZeros_AndOnlyTheFileMessage()
         {
             using var app = new App();
             var dashboard = app.Panel<Dashboard>("pnlDashboard");
             Assert.Equal("0", Value(dashboard, "lblTotalNumOfRecords"));
             Assert.Equal(new[] { "|The XML file does not exist." }, app.Messages);
+
+            WritePublications();
+            App.Field<ToolStripButton>(dashboard, "BtnRefresh").PerformClick();
+            Assert.Equal("0", Value(dashboard, "lblTotalNumOfRecords"));
+            Assert.Equal(0.0.ToString("0.00"), Value(dashboard, "lblAvgTimeValue"));
+            Assert.Equal("0", Value(dashboard, "lblLongestTimeValue"));
+            Assert.Equal(new[] { "|The XML file does not exist.", "|The XML file does not contain any data." }, app.Messages);
         }
     }
 }

@@ -44,6 +44,11 @@ namespace VelsaRix.Tests
                 File.WriteAllText(versionFile, "0.0.0.1");
                 app.Form.CheckForUpdate();
                 Assert.False(button.Visible);
+
+                // Older than this build, although its digits run together into a larger number.
+                File.WriteAllText(versionFile, "0.12.0.0");
+                app.Form.CheckForUpdate();
+                Assert.False(button.Visible);
                 Assert.DoesNotContain(app.Messages, m => !m.Contains("XML file"));
             }
             finally

@@ -78,5 +78,23 @@ namespace VelsaRix.Tests
                 Directory.Delete(Share, true);
             }
         }
+
+        [Fact]
+        public void DownloadLatestResourceFiles_WithoutTheShareArchive_KeepsTheResourceFolder()
+        {
+            App.WriteFile("C:/inetpub/wwwroot/resources/site.css", "current");
+            App.CDrive();
+            try
+            {
+                using var app = new App();
+                app.Get<ToolStripMenuItem>("cmtDownloadLatestResourceFiles").PerformClick();
+                Assert.True(app.Said("Cannot download Resource files|"));
+                Assert.Equal("current", File.ReadAllText("C:/inetpub/wwwroot/resources/site.css"));
+            }
+            finally
+            {
+                File.Delete("C:/inetpub/wwwroot/resources/site.css");
+            }
+        }
     }
 }
