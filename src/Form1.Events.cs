@@ -124,11 +124,10 @@ namespace VelsaRix
 
                 // Profile Settings
                 Directory.CreateDirectory(Globals.SelvoTixProfilesStorage);
-                XDocument xmlParsed3;
-                xmlParsed3 = new(new XElement("Profiles"));
+                XDocument singleProfiles = new(new XElement("Profiles"));
                 // This writes an empty <Profiles> root on every start and overwrites whatever was
                 // in DefaultSingleProfilesPath before.
-                xmlParsed3.Save(Globals.DefaultSingleProfilesPath);
+                singleProfiles.Save(Globals.DefaultSingleProfilesPath);
 
                 if (data.ShowUpdateAvailButton == true)
                 {
@@ -150,8 +149,8 @@ namespace VelsaRix
                 }
 
                 // Get Last Build Date of executable
-                var x = File.GetLastWriteTime(Assembly.GetExecutingAssembly().Location);
-                Globals.BuildDate = x.ToString();
+                var lastWriteTime = File.GetLastWriteTime(Assembly.GetExecutingAssembly().Location);
+                Globals.BuildDate = lastWriteTime.ToString();
 
                 // This and the later ResumeLayout(true) bracket the size, location and nav changes
                 // below. The second call also forces one layout pass once they are all applied.
@@ -163,8 +162,8 @@ namespace VelsaRix
                 // This size comes from the XML settings. The Settings.Default size applied further
                 // down replaces it, so the Settings.Default value is the one that takes effect.
                 this.Size = new Size(data.FormWidth, data.FormHeight);
-                string myVersionNumber = Application.ProductVersion.ToString();
-                string myLastWriteDate = x.ToString("yyyy/MM/dd");
+                string myVersionNumber = Application.ProductVersion;
+                string myLastWriteDate = lastWriteTime.ToString("yyyy/MM/dd");
 
                 // Fill in version number on the Nav Menu
                 lblLeftNavVersionNumber.Text = myVersionNumber;

@@ -200,7 +200,7 @@ namespace VelsaRix
             this.cbHideLPDProductionOption.TabIndex = 11;
             this.cbHideLPDProductionOption.Text = "Hide Add to Production option";
             this.cbHideLPDProductionOption.UseVisualStyleBackColor = true;
-            this.cbHideLPDProductionOption.CheckedChanged += new System.EventHandler(this.cbHideLPDPublishingColumn_CheckedChanged);
+            this.cbHideLPDProductionOption.CheckedChanged += new System.EventHandler(this.cbHideLPDProductionOption_CheckedChanged);
             // 
             // cbHideLPDTestingOption
             // 
@@ -212,7 +212,7 @@ namespace VelsaRix
             this.cbHideLPDTestingOption.TabIndex = 10;
             this.cbHideLPDTestingOption.Text = "Hide Add to Testing option";
             this.cbHideLPDTestingOption.UseVisualStyleBackColor = true;
-            this.cbHideLPDTestingOption.CheckedChanged += new System.EventHandler(this.cbHideLPDTestingColumn_CheckedChanged);
+            this.cbHideLPDTestingOption.CheckedChanged += new System.EventHandler(this.cbHideLPDTestingOption_CheckedChanged);
             // 
             // cbHideLPDExpereOption
             // 
@@ -224,7 +224,7 @@ namespace VelsaRix
             this.cbHideLPDExpereOption.TabIndex = 9;
             this.cbHideLPDExpereOption.Text = "Hide Add to Expere option";
             this.cbHideLPDExpereOption.UseVisualStyleBackColor = true;
-            this.cbHideLPDExpereOption.CheckedChanged += new System.EventHandler(this.cbHideLPDExpereColumn_CheckedChanged);
+            this.cbHideLPDExpereOption.CheckedChanged += new System.EventHandler(this.cbHideLPDExpereOption_CheckedChanged);
             // 
             // lblPublishingOptions
             // 

@@ -110,19 +110,19 @@ namespace VelsaRix
             SaveSettings();
         }
 
-        private void cbHideLPDExpereColumn_CheckedChanged(object sender, EventArgs e)
+        private void cbHideLPDExpereOption_CheckedChanged(object sender, EventArgs e)
         {
             data.HideAddToExpere = cbHideLPDExpereOption.Checked;
             SaveSettings();
         }
 
-        private void cbHideLPDPublishingColumn_CheckedChanged(object sender, EventArgs e)
+        private void cbHideLPDProductionOption_CheckedChanged(object sender, EventArgs e)
         {
             data.HideAddToProduction = cbHideLPDProductionOption.Checked;
             SaveSettings();
         }
 
-        private void cbHideLPDTestingColumn_CheckedChanged(object sender, EventArgs e)
+        private void cbHideLPDTestingOption_CheckedChanged(object sender, EventArgs e)
         {
             data.HideAddToTesting = cbHideLPDTestingOption.Checked;
             SaveSettings();

@@ -200,27 +200,20 @@ namespace VelsaRix
 
             XDocument xdoc = XDocument.Load(PublishingSingleQueuePath);
 
-            var lResult = from lv1 in xdoc.Descendants("Profile")
+            var queued = from profile in xdoc.Descendants("Profile")
                           select new
                           {
                               // Each Profile element must carry both Source and Target attributes.
                               // A missing one makes Attribute return null, and reading Value then
                               // throws.
-                              Source = lv1.Attribute("Source").Value,
-                              Target = lv1.Attribute("Target").Value
+                              Source = profile.Attribute("Source").Value,
+                              Target = profile.Attribute("Target").Value
                           };
 
-            int count = 0;
-            string o = null;
-            string p = null;
-            foreach (var Result in lResult)
+            foreach (var result in queued)
             {
-                o = Result.Source;
-                p = Result.Target;
-                count += 1;
-
-                ListViewItem item = new ListViewItem(o);
-                item.SubItems.Add(p);
+                ListViewItem item = new ListViewItem(result.Source);
+                item.SubItems.Add(result.Target);
                 lvSingleQueue.Items.Add(item);
             }
 
@@ -304,7 +297,6 @@ namespace VelsaRix
                 // The row is added and accepted, the file is rewritten, and then the grid is
                 // reloaded from that file. What shows afterwards is therefore exactly what was
                 // saved.
-                string[] row = new string[] { txtProfileSource.Text, txtProfileTarget.Text };
                 DataTable dataTable = (DataTable)dgvSingleProfiles.DataSource;
                 DataRow dataRow = dataTable.NewRow();
                 dataRow["Source"] = txtProfileSource.Text;
