@@ -104,9 +104,8 @@ namespace VelsaRix {
         private void Dashboard_Load(object sender, EventArgs e) {
             Cursor = Cursors.WaitCursor;
             SetDashboardColors();
-            var GlobalStrip_Renderer = new MySR();
-            // Uses the renderer below so the tool strip draws without its border.
-            toolStripRecentPublications.Renderer = GlobalStrip_Renderer;
+            // This renderer draws the tool strip without its border.
+            toolStripRecentPublications.Renderer = new MySR();
             string tod = "";
             // "tt" gives the current culture's AM/PM designator. If it is neither "AM" nor "PM",
             // tod stays empty and the greeting starts with the name.
@@ -155,13 +154,11 @@ namespace VelsaRix {
                 if (File.Exists(Globals.RecPub_XMLFile)) { //If the XML file exists, read and make calculations
                     XmlDocument doc = new XmlDocument();
                     doc.Load(Globals.RecPub_XMLFile);
-                    List<string> allPubTimes = new List<string>();
                     List<double> allPubTimes_Average = new List<double>();
                     List<double> allPubTimes_Longest = new List<double>();
                     // GetElementsByTagName matches Pub elements at any depth, and the count below
                     // uses the same rule.
                     foreach (XmlNode node in doc.GetElementsByTagName("Pub")) {
-                        allPubTimes.Add(node.Attributes["total"].Value);
                         allPubTimes_Average.Add(Convert.ToDouble(node.Attributes["total"].Value));
                         allPubTimes_Longest.Add(Convert.ToDouble(node.Attributes["total"].Value));
                     }
@@ -183,7 +180,6 @@ namespace VelsaRix {
                     string getMonth = DateTime.Now.ToString("MM");
                     string getYear = DateTime.Now.ToString("yyyy");
 
-                    XmlElement root = doc.DocumentElement;
                     XmlNodeList list = doc.GetElementsByTagName("Pub");
                     for (int i = 0; i < list.Count; i++) {
                         string pubDate = list[i].Attributes["date"].Value;

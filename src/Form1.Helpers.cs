@@ -279,9 +279,9 @@ namespace VelsaRix
             if (e.Button == MouseButtons.Left)
             {
                 ReleaseCapture();
-                // Releasing the mouse capture and sending a non-client button-down with HTCAPTION
-                // (2) makes Windows drag the form as if by its title bar.
-                SendMessage(Handle, WM_NCLBUTTONDOWN, 2, 0);
+                // Releasing the mouse capture and sending a non-client button-down with HT_CAPTION
+                // makes Windows drag the form as if by its title bar.
+                SendMessage(Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 

@@ -87,10 +87,6 @@ namespace VelsaRix
             }
             else
             {
-                Control ctl = toolStripTitlebar;
-                // Get the Control's screen coordinates.
-                Point pt = ctl.PointToScreen(ctl.Bounds.Location);
-
                 pnlThemes.Location = new Point(BtnTheme.Bounds.Left, BtnTheme.Bounds.Top + BtnTheme.Bounds.Height);
                 pnlThemes.Visible = true;
                 pnlThemes.BringToFront();
@@ -100,9 +96,8 @@ namespace VelsaRix
 
         private void BtnTools_Click(object sender, EventArgs e)
         {
-            // The Y offset always comes out as 0, so the menu opens level with the top of the nav
-            // button and just to its right.
-            cmTools.Show(BtnNavTools, new Point(BtnNavTools.Width, BtnNavTools.Height-BtnNavTools.Height));
+            // The menu opens level with the top of the nav button and just to its right.
+            cmTools.Show(BtnNavTools, new Point(BtnNavTools.Width, 0));
         }
 
         private void cmaCreateCodeArchiveOfCurrentVersion_Click(object sender, EventArgs e)
@@ -113,7 +108,7 @@ namespace VelsaRix
             if (result == DialogResult.OK)
             {
                 string sourceDirectory = @"C:\Users\dev.user\OneDrive - Example Corp\Documents\dev\SelvoTix Tools 2022";
-                string archiveFile = "IDT_Code_" + Application.ProductVersion.ToString() + ".zip";
+                string archiveFile = "IDT_Code_" + Application.ProductVersion + ".zip";
                 string targetArchiveFile = @"C:\Users\dev.user\Example Corp\Technical Writing Team Site - IDT2022\Code Archives\" + archiveFile;
                 CursorWait();
                 if (Directory.Exists(sourceDirectory))

@@ -532,7 +532,7 @@ namespace VelsaRix
             else
             {
                 XDocument doc = XDocument.Load(Globals.RecPub_XMLFile);
-                var vpn = new XElement("Pub");
+                var pub = new XElement("Pub");
 
                 var profile = new XAttribute("profile", Globals.RecPub_ProfileName);
                 var date = new XAttribute("date", Globals.RecPub_Date);
@@ -541,19 +541,18 @@ namespace VelsaRix
                 var publishEnd = new XAttribute("end", Globals.RecPub_PublishEndTime);                
                 var publishTotal = new XAttribute("total", Globals.RecPub_PublishTotalTime);
                 
-                vpn.Add(profile, date, server, publishStart, publishEnd, publishTotal);
+                pub.Add(profile, date, server, publishStart, publishEnd, publishTotal);
                 // If the file has no "Pubs" root, the entry is silently dropped, but the file is
                 // still saved.
-                doc.Element("Pubs")?.Add(vpn);
+                doc.Element("Pubs")?.Add(pub);
                 doc.Save(Globals.RecPub_XMLFile);
             }
         }
 
         private void BtnAdmin_Click(object sender, EventArgs e)
         {
-            // Height minus Height is zero, so the menu opens at the top-right corner of the
-            // button, beside the navigation bar.
-            cmAdmin.Show(BtnNavAdmin, new Point(BtnNavAdmin.Width, BtnNavAdmin.Height - BtnNavAdmin.Height));
+            // The menu opens at the top-right corner of the button, beside the navigation bar.
+            cmAdmin.Show(BtnNavAdmin, new Point(BtnNavAdmin.Width, 0));
         }
 
 
@@ -639,7 +638,7 @@ namespace VelsaRix
             }
             else
             {
-                pnlLeftNav.Width = Convert.ToInt32(160);
+                pnlLeftNav.Width = 160;
                 data.LeftNavCollapsed = false;
                 BtnCollapse.Image= VelsaRix.Properties.Resources.icons8_chevron_left_24;
                 lblAppName.Visible = true;
@@ -661,7 +660,7 @@ namespace VelsaRix
                 var PathToFile = @"\\docs-share.example\webhelp\dev\SelvoTix\IDT2022\VelsaRix2022_Setup.exe";
                 // UseShellExecute must be true on .NET 6 to open a file through the shell. Its
                 // default there is false, and the installer on the network share would not start.
-                Process.Start(new ProcessStartInfo(@"" + PathToFile + "") { UseShellExecute = true });
+                Process.Start(new ProcessStartInfo(PathToFile) { UseShellExecute = true });
             }
 
             catch (Exception ex)
@@ -680,7 +679,7 @@ namespace VelsaRix
 
         private void BtnLinks_Click(object sender, EventArgs e)
         {
-            cmLinks.Show(BtnNavLinks, new Point(BtnNavLinks.Width, BtnNavLinks.Height - BtnNavLinks.Height));
+            cmLinks.Show(BtnNavLinks, new Point(BtnNavLinks.Width, 0));
         }
 
         /// <summary>

@@ -8,15 +8,10 @@ namespace VelsaRix
     {
         public static Data XmlDataReader (string filename)
         {
-            Data obj       = new Data();
             XmlSerializer xmlSer = new XmlSerializer(typeof (Data));
             // Throws if the file is missing; other readers may open it meanwhile.
             using FileStream fileStr = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
-            object temp          = xmlSer.Deserialize(fileStr);
-            Data tempData = (Data) temp;
-            fileStr.Close();
-
-            return tempData;
+            return (Data) xmlSer.Deserialize(fileStr);
         }
 
 
@@ -27,7 +22,6 @@ namespace VelsaRix
             // Overwrites any existing file.
             using TextWriter txtWtr = new StreamWriter(filename);
             xmlSer.Serialize (txtWtr, obj);
-            txtWtr.Close();
         }
     }
 }
